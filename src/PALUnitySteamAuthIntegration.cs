@@ -13,7 +13,7 @@ namespace PlatformAbstractionLayer.PALUnityAuth
 
             // Sign-in needs this token, so it must be fetched first.
             string steamRdpToken = await SteamIntegration.GetRDPToken();
-            authenticationService.SignInWithSteamAsync(steamRdpToken);
+            await authenticationService.SignInWithSteamAsync(steamRdpToken);
         }
 
         /// <summary>

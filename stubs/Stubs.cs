@@ -13,7 +13,7 @@ namespace Unity.Services.Authentication
 {
     public interface IAuthenticationService
     {
-        Task SignInWithSteamAsync(string sessionTicket) => Console.Out.WriteLineAsync($"Signed in: {sessionTicket}");
+        Task SignInWithSteamAsync(string sessionTicket) => Task.Delay(99).ContinueWith(_ => Console.WriteLine($"Signed in: {sessionTicket}"));
     }
 
     public class AuthenticationService : IAuthenticationService
